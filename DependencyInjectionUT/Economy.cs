@@ -1,4 +1,3 @@
-using DependencyInjectionUT;
 namespace DependencyInjectionUT
 {
     /// <summary>
