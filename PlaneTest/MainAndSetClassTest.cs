@@ -6,7 +6,7 @@ using DependencyInjectionUT;
 namespace PlaneTest
 {
     [TestClass]
-    public class JobsTest
+    public class MainAndSetClassTest
     {
         [TestMethod]
         public void TestMainPrintsBothClassesAndWaitsForEnter()
